@@ -64,8 +64,9 @@ namespace ZalmeNo.Internal.Proto.Stellar {
           ((sc::IList) field.Accessor.GetValue(this)).Add(Read(input, field, null));
         } else {
           var packed = new pb::CodedInputStream(input.ReadBytes().ToByteArray());
+          var list = (sc::IList) field.Accessor.GetValue(this);
           while (!packed.IsAtEnd) {
-            ((sc::IList) field.Accessor.GetValue(this)).Add(Read(packed, field, null));
+            list.Add(Read(packed, field, null));
           }
         }
       }
